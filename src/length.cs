@@ -54,6 +54,12 @@ namespace length
         public static void __finalize__()
         {
         }
+        public static void Main()
+        {
+            __init__();
+            RunProgram();
+            __finalize__();
+        }
         public static void RunProgram()
         {
             PABCSystem.PABCSystem.Writeln("Введите длину: ");
