@@ -95,10 +95,7 @@ namespace length
                     }
                 case 2: 
                     {
-                        // l * 1000 is int arithmetic done before the widening to double, so a
-                        // length above int.MaxValue / 1000 (about 2147483 km) wraps silently in an
-                        // unchecked context and prints a wrong, possibly negative, figure.
-                        rez = l * 1000;
+                        rez = l * 1000.0;
                         int previousLength = 0;
                         if (writeArgs9 != null) previousLength = writeArgs9.Length;
                         Array.Resize(ref writeArgs9, 4);

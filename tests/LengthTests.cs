@@ -23,6 +23,12 @@ namespace LengthTests
         }
 
         [Fact]
+        public void LargeKilometresDoNotWrap()
+        {
+            Assert.Contains("3000000км = 3000000000м" + Environment.NewLine, Run("3000000\n2\n"));
+        }
+
+        [Fact]
         public void UnitNumberOutOfRangePrintsNoConversion()
         {
             Assert.Equal("Введите длину: " + Environment.NewLine + "Введите номер сегмента" + Environment.NewLine, Run("15\n7\n"));
