@@ -5,7 +5,6 @@ using PABCSystem;
 using PABCSystem_implementation______;
 using PABCExtensions_implementation______;
 using __RedirectIOMode_implementation______;
-using System;
 namespace length
 {
     [w]
