@@ -42,9 +42,9 @@ namespace length
             if (!__loaded)
             {
                 __loaded = true;
-                PABCSystem.PABCSystem.IsConsoleApplication=(true);
-                PABCSystem.PABCSystem.__CONFIG__.Add("locale", (object)"ru");
-                PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", (object)"ru-RU");
+                PABCSystem.PABCSystem.IsConsoleApplication = true;
+                PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
+                PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
                 PABCSystem_implementation______.PABCSystem_implementation______.an();
                 PABCExtensions_implementation______.PABCExtensions_implementation______.ap();
                 __RedirectIOMode_implementation______.__RedirectIOMode_implementation______.aq();
