@@ -7,7 +7,7 @@ using PABCExtensions_implementation______;
 using __RedirectIOMode_implementation______;
 namespace length
 {
-    [w]
+    [ProgramClass]
     public class length
     {
         public static int l;
@@ -45,9 +45,9 @@ namespace length
                 PABCSystem.PABCSystem.IsConsoleApplication = true;
                 PABCSystem.PABCSystem.__CONFIG__.Add("locale", "ru");
                 PABCSystem.PABCSystem.__CONFIG__.Add("full_locale", "ru-RU");
-                PABCSystem_implementation______.PABCSystem_implementation______.an();
-                PABCExtensions_implementation______.PABCExtensions_implementation______.ap();
-                __RedirectIOMode_implementation______.__RedirectIOMode_implementation______.aq();
+                PABCSystem_implementation______.PABCSystem_implementation______.__init__();
+                PABCExtensions_implementation______.PABCExtensions_implementation______.__init__();
+                __RedirectIOMode_implementation______.__RedirectIOMode_implementation______.__init__();
             }
         }
         public static void __finalize__()

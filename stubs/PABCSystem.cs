@@ -7,8 +7,8 @@ using System.Text;
 
 namespace PABCSystem
 {
-    // The attribute that the compiler puts on the program class.
-    public class w : Attribute
+    // Marks the program class; the compiler puts it there.
+    public class ProgramClassAttribute : Attribute
     {
     }
 
@@ -52,7 +52,7 @@ namespace PABCSystem_implementation______
 {
     public static class PABCSystem_implementation______
     {
-        public static void an()
+        public static void __init__()
         {
         }
     }
@@ -62,7 +62,7 @@ namespace PABCExtensions_implementation______
 {
     public static class PABCExtensions_implementation______
     {
-        public static void ap()
+        public static void __init__()
         {
         }
     }
@@ -72,7 +72,7 @@ namespace __RedirectIOMode_implementation______
 {
     public static class __RedirectIOMode_implementation______
     {
-        public static void aq()
+        public static void __init__()
         {
         }
     }
